@@ -33,13 +33,12 @@ namespace MinimumOfValues
             PABCSystem.PABCSystem.Writeln("enter 1-е значение");
             PABCSystem.PABCSystem.Read(ref Minimum);
             PABCSystem.PABCSystem.Readln();
-            // The bound is copied before the loop, so the loop runs exactly ValueCount minus one
-            // more times. For example, a count of 4 reads values 2, 3 and 4.
-            int _k = ValueCount;
+            // The loop runs exactly ValueCount minus one more times. For example, a count of 4
+            // reads values 2, 3 and 4.
             CurrentIndex = 2;
             // If the count is 1 or less, no further values are read and the first value is printed
             // as the minimum.
-            if (CurrentIndex <= _k)
+            if (CurrentIndex <= ValueCount)
                 for (; ; )
                 {
                     PABCSystem.PABCSystem.Writeln("enter", CurrentIndex, "-е значение");
@@ -48,8 +47,8 @@ namespace MinimumOfValues
                     if (Value < Minimum)
                         Minimum = Value;
                     // The exit test comes before the increment, so CurrentIndex stays at the last
-                    // index read and never passes _k.
-                    if (CurrentIndex == _k)
+                    // index read and never passes ValueCount.
+                    if (CurrentIndex == ValueCount)
                         break;
                     CurrentIndex = CurrentIndex + 1;
                 }
